@@ -1,0 +1,14 @@
+namespace Redemption
+{
+    /// <summary>
+    /// Implicit values 0 to 4; order fixes the numbers.
+    /// </summary>
+    internal enum rdoActionCopyLike
+    {
+        olReply,
+        olReplyAll,
+        olForward,
+        olReplyFolder,
+        olRespond
+    }
+}

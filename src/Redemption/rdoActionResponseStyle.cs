@@ -1,0 +1,12 @@
+namespace Redemption
+{
+    /// <summary>
+    /// Values 0 to 2 by declaration order.
+    /// </summary>
+    internal enum rdoActionResponseStyle
+    {
+        olOpen,
+        olSend,
+        olPrompt
+    }
+}

@@ -1,0 +1,13 @@
+namespace Redemption
+{
+    /// <summary>
+    /// Values 0 to 3 by declaration order.
+    /// </summary>
+    internal enum rdoRecurrenceState
+    {
+        olApptNotRecurring,
+        olApptMaster,
+        olApptOccurrence,
+        olApptException
+    }
+}
