@@ -376,7 +376,6 @@ namespace Leap.PdfPrinting
             // locked by the owner password alone.
             PdfSecuritySettings pss = doc.SecuritySettings;
             pss.OwnerPassword = password;
-            pss.PermitAccessibilityExtractContent = false;
             pss.PermitAnnotations = false;
             pss.PermitAssembleDocument = false;
             pss.PermitExtractContent = false;

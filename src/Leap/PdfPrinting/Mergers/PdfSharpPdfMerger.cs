@@ -56,7 +56,7 @@ namespace Leap.PdfPrinting.Mergers
             var stamper = new iTextSharp.text.pdf.PdfStamper(reader, memStream);
 
             stamper.FormFlattening = true;
-            stamper.Writer.SetPdfVersion(iTextSharp.text.pdf.PdfWriter.PDF_VERSION_1_4);
+            stamper.Writer.PdfVersion = iTextSharp.text.pdf.PdfWriter.VERSION_1_4;
             // The stream must stay open after the stamper closes so PDFsharp can read it.
             stamper.Writer.CloseStream = false;
             try
