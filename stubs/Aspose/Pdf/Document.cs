@@ -1,66 +1,76 @@
 // Stand-in for Aspose.Pdf, which no package registry here serves (paid licence).
-using System;
 using System.IO;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.IO;
 
 namespace Aspose.Pdf
 {
+    /// <summary>
+    /// A PDF held in memory by PDFsharp, read from a stream and saved back into it.
+    /// </summary>
     public class Document
     {
-        public Document(Stream input, bool isManagedStream) { throw new NotImplementedException(); }
-        public PageCollection Pages { get { throw new NotImplementedException(); } }
-        public OutlineCollection Outlines { get { throw new NotImplementedException(); } }
-        public void Save(Stream output) { throw new NotImplementedException(); }
+        private readonly PdfDocument _document;
+
+        public Document(Stream input, bool isManagedStream)
+        {
+            _document = Open(input, PdfDocumentOpenMode.Modify);
+            Pages = new PageCollection(_document);
+            Outlines = new OutlineCollection(_document);
+        }
+
+        public PageCollection Pages { get; }
+
+        public OutlineCollection Outlines { get; }
+
+        /// <summary>
+        /// Replaces what the stream held with this document.
+        /// </summary>
+        public void Save(Stream output)
+        {
+            output.SetLength(0);
+            _document.Save(output, false);
+        }
+
+        /// <summary>
+        /// Reads the whole stream from its start, whatever its position, into a copy that PDFsharp
+        /// owns, so the stream itself can be rewritten later.
+        /// </summary>
+        internal static PdfDocument Open(Stream input, PdfDocumentOpenMode mode)
+        {
+            var copy = new MemoryStream();
+            input.Position = 0;
+            input.CopyTo(copy);
+            copy.Position = 0;
+            return PdfReader.Open(copy, mode);
+        }
     }
 
-    public class Page { }
+    public class Page
+    {
+        internal Page(PdfPage page)
+        {
+            PdfPage = page;
+        }
+
+        internal PdfPage PdfPage { get; }
+    }
 
     public class PageCollection
     {
-        public Page this[int index] { get { throw new NotImplementedException(); } }
-    }
+        private readonly PdfDocument _document;
 
-    public class OutlineCollection
-    {
-        public void Add(OutlineItemCollection outline) { throw new NotImplementedException(); }
-    }
+        internal PageCollection(PdfDocument document)
+        {
+            _document = document;
+        }
 
-    public class OutlineItemCollection
-    {
-        public OutlineItemCollection(OutlineCollection parent) { }
-        public string Title { get; set; }
-        public bool Bold { get; set; }
-        public bool Italic { get; set; }
-        public Annotations.GoToAction Action { get; set; }
-    }
-}
-
-namespace Aspose.Pdf.Annotations
-{
-    public class GoToAction
-    {
-        public GoToAction(Page page) { }
-    }
-}
-
-namespace Aspose.Pdf.Facades
-{
-    public class PdfFileEditor
-    {
-        public bool Concatenate(Stream[] inputStreams, Stream outputStream) { throw new NotImplementedException(); }
-    }
-
-    public class PdfFileSecurity
-    {
-        public void BindPdf(Stream input) { throw new NotImplementedException(); }
-        public bool SetPrivilege(string userPassword, string ownerPassword, DocumentPrivilege privilege) { throw new NotImplementedException(); }
-        public void Save(string outputFile) { throw new NotImplementedException(); }
-        public void Close() { throw new NotImplementedException(); }
-    }
-
-    public class DocumentPrivilege
-    {
-        public static DocumentPrivilege ForbidAll { get { return new DocumentPrivilege(); } }
-        public bool AllowPrint { get; set; }
-        public bool AllowScreenReaders { get; set; }
+        /// <summary>
+        /// The page at a position counted from 1.
+        /// </summary>
+        public Page this[int index]
+        {
+            get { return new Page(_document.Pages[index - 1]); }
+        }
     }
 }

@@ -88,8 +88,8 @@ namespace Leap.PdfPrinting.Mergers
                 try
                 {
                     // A MemoryBmp, such as a Bitmap created in memory, has no encoder of its own,
-                    // so it is saved as BMP.
-                    ImageFormat format = image.RawFormat.Guid == ImageFormat.MemoryBmp.Guid ? ImageFormat.Bmp : image.RawFormat;
+                    // so it is saved as BMP. PDFsharp reads no GIF, so a GIF is saved as PNG.
+                    ImageFormat format = image.RawFormat.Guid == ImageFormat.MemoryBmp.Guid ? ImageFormat.Bmp : image.RawFormat.Guid == ImageFormat.Gif.Guid ? ImageFormat.Png : image.RawFormat;
                     image.Save(ms, format);
                 }
                 catch

@@ -1,0 +1,80 @@
+using System;
+using System.IO;
+using MsgKit;
+using Xunit;
+
+namespace Leap.PdfPrinting.Tests
+{
+    public class MsgConverterTests
+    {
+        [Fact]
+        public void AMessageWithATextBodyPrintsTheHeaderBlockThenTheBody()
+        {
+            var msg = Path.Combine(NewFolder(), "figures.msg");
+            using (var email = NewEmail("Quarterly figures"))
+            {
+                email.Recipients.AddCc("dave@example.com", "Dave Cc");
+                email.BodyText = "The figures are in the second sheet.";
+                email.Save(msg);
+            }
+
+            var text = ConvertToText(msg);
+
+            AssertInOrder(text, "From:", "Alice Sender", "alice@example.com", "Sent:", "To:", "Bob To", "bob@example.com",
+                "Carol To", "carol@example.com", "Cc:", "Dave Cc", "dave@example.com", "Subject:", "Quarterly figures",
+                "The figures are in the second sheet.");
+        }
+
+        [Fact]
+        public void AMessageWithAnHtmlBodyPrintsTheHeaderBlockThenTheBody()
+        {
+            var msg = Path.Combine(NewFolder(), "lunch.msg");
+            using (var email = NewEmail("Lunch on Friday"))
+            {
+                email.BodyHtml = "<html><body><p>Lunch is at <b>one o'clock</b> in the boardroom.</p></body></html>";
+                email.Save(msg);
+            }
+
+            var text = ConvertToText(msg);
+
+            AssertInOrder(text, "From:", "Alice Sender", "Sent:", "To:", "Bob To", "Carol To", "Subject:", "Lunch on Friday",
+                "Lunch is at one o'clock in the boardroom.");
+        }
+
+        private static Email NewEmail(string subject)
+        {
+            var email = new Email(new Sender("alice@example.com", "Alice Sender"), new Representing("alice@example.com", "Alice Sender"), subject);
+            email.Recipients.AddTo("bob@example.com", "Bob To");
+            email.Recipients.AddTo("carol@example.com", "Carol To");
+            email.SentOn = new DateTime(2024, 3, 5, 14, 30, 0, DateTimeKind.Utc);
+            return email;
+        }
+
+        private static string NewFolder()
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+        }
+
+        /// <summary>
+        /// Converts the message through the service and returns the text of the PDF.
+        /// </summary>
+        private static string ConvertToText(string msg)
+        {
+            var pdf = Path.ChangeExtension(msg, ".pdf");
+            ServiceFactory.Create().Convert(msg, pdf);
+
+            return TestFiles.Text(pdf);
+        }
+
+        private static void AssertInOrder(string text, params string[] parts)
+        {
+            var at = 0;
+            foreach (var part in parts)
+            {
+                var found = text.IndexOf(part, at, StringComparison.Ordinal);
+                Assert.True(found >= 0, "'" + part + "' was not found after position " + at + " in:\n" + text);
+                at = found + part.Length;
+            }
+        }
+    }
+}
