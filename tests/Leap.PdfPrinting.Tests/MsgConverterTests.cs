@@ -20,7 +20,7 @@ namespace Leap.PdfPrinting.Tests
 
             var text = ConvertToText(msg);
 
-            AssertInOrder(text, "From:", "Alice Sender", "alice@example.com", "Sent:", "To:", "Bob To", "bob@example.com",
+            TestFiles.AssertInOrder(text, "From:", "Alice Sender", "alice@example.com", "Sent:", "To:", "Bob To", "bob@example.com",
                 "Carol To", "carol@example.com", "Cc:", "Dave Cc", "dave@example.com", "Subject:", "Quarterly figures",
                 "The figures are in the second sheet.");
         }
@@ -37,7 +37,7 @@ namespace Leap.PdfPrinting.Tests
 
             var text = ConvertToText(msg);
 
-            AssertInOrder(text, "From:", "Alice Sender", "Sent:", "To:", "Bob To", "Carol To", "Subject:", "Lunch on Friday",
+            TestFiles.AssertInOrder(text, "From:", "Alice Sender", "Sent:", "To:", "Bob To", "Carol To", "Subject:", "Lunch on Friday",
                 "Lunch is at one o'clock in the boardroom.");
         }
 
@@ -64,17 +64,6 @@ namespace Leap.PdfPrinting.Tests
             ServiceFactory.Create().Convert(msg, pdf);
 
             return TestFiles.Text(pdf);
-        }
-
-        private static void AssertInOrder(string text, params string[] parts)
-        {
-            var at = 0;
-            foreach (var part in parts)
-            {
-                var found = text.IndexOf(part, at, StringComparison.Ordinal);
-                Assert.True(found >= 0, "'" + part + "' was not found after position " + at + " in:\n" + text);
-                at = found + part.Length;
-            }
         }
     }
 }

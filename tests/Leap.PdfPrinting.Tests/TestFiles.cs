@@ -110,11 +110,36 @@ namespace Leap.PdfPrinting.Tests
             return sizes;
         }
 
-        /// <summary>The text of a PDF, or of one of its pages, as pdftotext reads it.</summary>
+        /// <summary>
+        /// The text of a PDF, or of one of its pages, as laid out, so that the cells of a table row
+        /// share a line.
+        /// </summary>
         public static string Text(string pdf, int page = 0)
         {
             string range = page > 0 ? "-f " + page + " -l " + page + " " : "";
-            var info = new ProcessStartInfo("pdftotext", range + "\"" + pdf + "\" -")
+            return Run("pdftotext", "-layout " + range + "\"" + pdf + "\" -");
+        }
+
+        /// <summary>The images of a PDF as pdfimages lists them, one line each.</summary>
+        public static string Images(string pdf)
+        {
+            return Run("pdfimages", "-list \"" + pdf + "\"");
+        }
+
+        public static void AssertInOrder(string text, params string[] parts)
+        {
+            int at = 0;
+            foreach (string part in parts)
+            {
+                int found = text.IndexOf(part, at, StringComparison.Ordinal);
+                Xunit.Assert.True(found >= 0, "'" + part + "' not found in order in:\n" + text);
+                at = found + part.Length;
+            }
+        }
+
+        private static string Run(string tool, string arguments)
+        {
+            var info = new ProcessStartInfo(tool, arguments)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -122,9 +147,9 @@ namespace Leap.PdfPrinting.Tests
             };
             using (var process = Process.Start(info))
             {
-                string text = process.StandardOutput.ReadToEnd();
+                string output = process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
-                return text;
+                return output;
             }
         }
     }

@@ -82,11 +82,12 @@ namespace Leap.PdfPrinting.Converters
                             // section was just set to A4 above, so all sections share that size.
                             if (document.Sections[0].PageSetup.PageWidth < shape.Width)
                             {
-                                var scalePdfImage = GetImageScale(document.Sections[0].PageSetup.PageHeight, shape.Height);
-                                // The scale is taken from the height before it is overwritten, so
-                                // the width keeps the image's aspect ratio.
-                                shape.Height = document.Sections[0].PageSetup.PageHeight - (movePixels * 2);
-                                shape.Width = (shape.Width * scalePdfImage);
+                                var scalePdfImage = GetImageScale(document.Sections[0].PageSetup.PageHeight, shape.Width);
+                                // The scale is taken from the width before it is overwritten, so
+                                // the height keeps the image's aspect ratio; turned, the width
+                                // runs down the page.
+                                shape.Width = document.Sections[0].PageSetup.PageHeight - (movePixels * 2);
+                                shape.Height = (shape.Height * scalePdfImage);
                                 shape.Rotation = 90;
                             }
                         }
