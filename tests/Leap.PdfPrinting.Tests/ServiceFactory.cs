@@ -4,6 +4,10 @@ using Leap.PdfPrinting;
 using Leap.PdfPrinting.Converters;
 using Leap.PdfPrinting.Mergers;
 
+// Under Mono, two test threads that first use an assembly at the same moment can fail with
+// "Method has zero rva", so the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Leap.PdfPrinting.Tests
 {
     /// <summary>
