@@ -7,10 +7,12 @@ namespace Leap.PdfPrinting.Tests
 {
     public class MsgConverterTests
     {
+        private readonly TestFiles _files = new TestFiles();
+
         [Fact]
         public void AMessageWithATextBodyPrintsTheHeaderBlockThenTheBody()
         {
-            var msg = Path.Combine(NewFolder(), "figures.msg");
+            var msg = _files.PathOf("figures.msg");
             using (var email = NewEmail("Quarterly figures"))
             {
                 email.Recipients.AddCc("dave@example.com", "Dave Cc");
@@ -28,7 +30,7 @@ namespace Leap.PdfPrinting.Tests
         [Fact]
         public void AMessageWithAnHtmlBodyPrintsTheHeaderBlockThenTheBody()
         {
-            var msg = Path.Combine(NewFolder(), "lunch.msg");
+            var msg = _files.PathOf("lunch.msg");
             using (var email = NewEmail("Lunch on Friday"))
             {
                 email.BodyHtml = "<html><body><p>Lunch is at <b>one o'clock</b> in the boardroom.</p></body></html>";
@@ -48,11 +50,6 @@ namespace Leap.PdfPrinting.Tests
             email.Recipients.AddTo("carol@example.com", "Carol To");
             email.SentOn = new DateTime(2024, 3, 5, 14, 30, 0, DateTimeKind.Utc);
             return email;
-        }
-
-        private static string NewFolder()
-        {
-            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
         }
 
         /// <summary>

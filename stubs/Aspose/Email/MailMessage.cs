@@ -78,13 +78,8 @@ namespace Aspose.Email
                 foreach (var image in inlineImages)
                 {
                     var name = string.IsNullOrEmpty(image.FileName) ? ContentId(image) : image.FileName;
-                    writer.WriteLine("--" + boundary);
-                    writer.WriteLine("Content-Type: " + ImageType(image));
-                    writer.WriteLine("Content-Transfer-Encoding: base64");
-                    writer.WriteLine("Content-ID: <" + ContentId(image) + ">");
-                    writer.WriteLine("Content-Location: " + Uri.EscapeDataString(name));
-                    writer.WriteLine();
-                    writer.WriteLine(Convert.ToBase64String(image.Data, Base64FormattingOptions.InsertLineBreaks));
+                    WritePart(writer, boundary, ImageType(image), image.Data,
+                        "Content-ID: <" + ContentId(image) + ">", "Content-Location: " + Uri.EscapeDataString(name));
                 }
                 writer.WriteLine("--" + boundary + "--");
             }
@@ -95,11 +90,13 @@ namespace Aspose.Email
             _message.Dispose();
         }
 
-        private static void WritePart(TextWriter writer, string boundary, string contentType, byte[] data)
+        private static void WritePart(TextWriter writer, string boundary, string contentType, byte[] data, params string[] headers)
         {
             writer.WriteLine("--" + boundary);
             writer.WriteLine("Content-Type: " + contentType);
             writer.WriteLine("Content-Transfer-Encoding: base64");
+            foreach (var header in headers)
+                writer.WriteLine(header);
             writer.WriteLine();
             writer.WriteLine(Convert.ToBase64String(data, Base64FormattingOptions.InsertLineBreaks));
         }
