@@ -66,13 +66,6 @@ namespace Redemption
         [DispId(0x60020013), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
         RDOMail _Restore2([In, MarshalAs(UnmanagedType.Struct)] object Index);
         /// <summary>
-        /// CopyMultiple and MoveMultiple take the same mixed argument and a target folder.
-        /// </summary>
-        [DispId(0x6002001a), MethodImpl(MethodImplOptions.InternalCall)]
-        void CopyMultiple([In, MarshalAs(UnmanagedType.Struct)] object EntryIdsOrArrayOfMessages, [In, MarshalAs(UnmanagedType.Interface)] RDOFolder TargetFolder);
-        [DispId(0x6002001b), MethodImpl(MethodImplOptions.InternalCall)]
-        void MoveMultiple([In, MarshalAs(UnmanagedType.Struct)] object EntryIdsOrArrayOfMessages, [In, MarshalAs(UnmanagedType.Interface)] RDOFolder TargetFolder);
-        /// <summary>
         /// Hidden placeholders only hold DispIds and vtable slots.
         /// </summary>
         [DispId(0x60020014), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
@@ -87,5 +80,12 @@ namespace Redemption
         void Placeholder5();
         [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020019)]
         void Placeholder6();
+        /// <summary>
+        /// CopyMultiple and MoveMultiple take the same mixed argument and a target folder.
+        /// </summary>
+        [DispId(0x6002001a), MethodImpl(MethodImplOptions.InternalCall)]
+        void CopyMultiple([In, MarshalAs(UnmanagedType.Struct)] object EntryIdsOrArrayOfMessages, [In, MarshalAs(UnmanagedType.Interface)] RDOFolder TargetFolder);
+        [DispId(0x6002001b), MethodImpl(MethodImplOptions.InternalCall)]
+        void MoveMultiple([In, MarshalAs(UnmanagedType.Struct)] object EntryIdsOrArrayOfMessages, [In, MarshalAs(UnmanagedType.Interface)] RDOFolder TargetFolder);
     }
 }

@@ -130,16 +130,6 @@ namespace Redemption
 		new RDOMail _Restore2([In, MarshalAs(UnmanagedType.Struct)] object Index);
 
 		/// <summary>
-		/// The target folder is marshalled as an interface pointer, so it must be an RDOFolder and
-		/// not a Variant or an ID.
-		/// </summary>
-		[DispId(1610743834)]
-		new void CopyMultiple([In, MarshalAs(UnmanagedType.Struct)] object EntryIdsOrArrayOfMessages, [In, MarshalAs(UnmanagedType.Interface)] RDOFolder TargetFolder);
-
-		[DispId(1610743835)]
-		new void MoveMultiple([In, MarshalAs(UnmanagedType.Struct)] object EntryIdsOrArrayOfMessages, [In, MarshalAs(UnmanagedType.Interface)] RDOFolder TargetFolder);
-
-		/// <summary>
 		/// Hidden slots with no parameters; declaring them keeps CopyMultiple and Restore at the
 		/// correct vtable offsets, so they stay in place even if unused.
 		/// </summary>
@@ -166,6 +156,16 @@ namespace Redemption
 		[DispId(1610743833)]
 		[TypeLibFunc((System.Int16)64)]
 		new void Placeholder6();
+
+		/// <summary>
+		/// The target folder is marshalled as an interface pointer, so it must be an RDOFolder and
+		/// not a Variant or an ID.
+		/// </summary>
+		[DispId(1610743834)]
+		new void CopyMultiple([In, MarshalAs(UnmanagedType.Struct)] object EntryIdsOrArrayOfMessages, [In, MarshalAs(UnmanagedType.Interface)] RDOFolder TargetFolder);
+
+		[DispId(1610743835)]
+		new void MoveMultiple([In, MarshalAs(UnmanagedType.Struct)] object EntryIdsOrArrayOfMessages, [In, MarshalAs(UnmanagedType.Interface)] RDOFolder TargetFolder);
 
 		/// <summary>
 		/// Restore sits after the hidden members because its vtable slot follows them, even though

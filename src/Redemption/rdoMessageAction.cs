@@ -10,7 +10,7 @@ namespace Redemption
     internal enum rdoMessageAction
     {
         maOpen,
-        maReply = 101,
+        maReply = 102,
         maReplyAll = 103,
         maForward = 104,
         maPrint = 105,

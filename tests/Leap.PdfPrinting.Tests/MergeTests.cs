@@ -93,5 +93,22 @@ namespace Leap.PdfPrinting.Tests
                 Assert.Equal(595, (int)System.Math.Round(first.Width.Point));
             }
         }
+
+        [Fact]
+        public void AnHtmlFileIsInsertedThroughItsPdfLeavingNoTempFiles()
+        {
+            string html = _files.PathOf("page.html");
+            System.IO.File.WriteAllText(html, "<html><body><p>Inserted page.</p></body></html>");
+            IPdfMerger merger = ServiceFactory.Create();
+            var before = TestFiles.TempFiles();
+            using (var doc = new PdfDocument())
+            {
+                PdfPage first = merger.Merge(doc, html);
+
+                Assert.Same(doc.Pages[0], first);
+            }
+
+            Assert.Empty(TestFiles.TempFiles().Except(before));
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using MsgKit;
 using Xunit;
 
@@ -41,6 +42,22 @@ namespace Leap.PdfPrinting.Tests
 
             TestFiles.AssertInOrder(text, "From:", "Alice Sender", "Sent:", "To:", "Bob To", "Carol To", "Subject:", "Lunch on Friday",
                 "Lunch is at one o'clock in the boardroom.");
+        }
+
+        [Fact]
+        public void ConvertingAMessageLeavesNoTempFiles()
+        {
+            var msg = _files.PathOf("note.msg");
+            using (var email = NewEmail("Note"))
+            {
+                email.BodyText = "A short note.";
+                email.Save(msg);
+            }
+            var before = TestFiles.TempFiles();
+
+            ServiceFactory.Create().Convert(msg, _files.PathOf("note.pdf"));
+
+            Assert.Empty(TestFiles.TempFiles().Except(before));
         }
 
         private static Email NewEmail(string subject)

@@ -126,6 +126,12 @@ namespace Leap.PdfPrinting.Tests
             return Run("pdfimages", "-list \"" + pdf + "\"");
         }
 
+        /// <summary>The files directly in the temp folder, to tell which ones a call leaves behind.</summary>
+        public static string[] TempFiles()
+        {
+            return Directory.GetFiles(Path.GetTempPath());
+        }
+
         public static void AssertInOrder(string text, params string[] parts)
         {
             int at = 0;

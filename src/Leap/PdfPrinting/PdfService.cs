@@ -271,8 +271,8 @@ namespace Leap.PdfPrinting
             }
             finally
             {
-                // This disposes the shared converter after every call, so any later conversion on
-                // the same instance uses an already disposed converter.
+                // This releases Word and Excel after every call; the converter starts them again
+                // when a later conversion needs them.
                 Dispose();
             }
         }
@@ -493,6 +493,10 @@ namespace Leap.PdfPrinting
                 throw new TimeoutException();
             }
 
+            // The worker has signalled and no longer uses the handle; after a timeout it still
+            // may, so the handle is then left to the finalizer.
+            latch.Dispose();
+
             if (possibleException != null)
             {
                 // The original exception is kept as the inner exception, but the caller only ever
@@ -512,7 +516,8 @@ namespace Leap.PdfPrinting
 
             // The fallback is 75000 ms, that is 75 s; a registry value of "30" gives 30000 ms.
             const int Default = 75000;
-            var timeout = (string)Registry.GetValue(SubKey, Key, null);
+            // The value may be stored as a string or as a DWORD.
+            var timeout = System.Convert.ToString(Registry.GetValue(SubKey, Key, null));
             int result;
             // A non-numeric value falls back to the default, and a very large number overflows
             // unchecked, for example 3000000 becomes a negative timeout.

@@ -24,17 +24,16 @@ namespace Aspose.Pdf
         public OutlineCollection Outlines { get; }
 
         /// <summary>
-        /// Replaces what the stream held with this document.
+        /// Writes this document to the stream from its current position.
         /// </summary>
         public void Save(Stream output)
         {
-            output.SetLength(0);
             _document.Save(output, false);
         }
 
         /// <summary>
         /// Reads the whole stream from its start, whatever its position, into a copy that PDFsharp
-        /// owns, so the stream itself can be rewritten later.
+        /// owns.
         /// </summary>
         internal static PdfDocument Open(Stream input, PdfDocumentOpenMode mode)
         {

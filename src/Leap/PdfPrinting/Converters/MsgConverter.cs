@@ -46,19 +46,25 @@ namespace Leap.PdfPrinting.Converters
                 };
 
                 // GetTempFileName creates an empty file, and a new name is made by adding the
-                // extension. Only the .mhtml file is deleted, so the empty file stays behind.
-                var tempFilename = Path.GetTempFileName() + ".mhtml";
-                msg.Save(tempFilename, options);
-                // If the parent throws, the delete below is skipped and the temp MHTML file is
-                // left.
-                _parent.Convert(tempFilename, targetFilename);
+                // extension. Both files are deleted, also when the parent throws.
+                var emptyTempFilename = Path.GetTempFileName();
+                var tempFilename = emptyTempFilename + ".mhtml";
                 try
                 {
-                    File.Delete(tempFilename);
+                    msg.Save(tempFilename, options);
+                    _parent.Convert(tempFilename, targetFilename);
                 }
-                catch
+                finally
                 {
-                    //ignored
+                    try
+                    {
+                        File.Delete(emptyTempFilename);
+                        File.Delete(tempFilename);
+                    }
+                    catch
+                    {
+                        //ignored
+                    }
                 }
             }
         }

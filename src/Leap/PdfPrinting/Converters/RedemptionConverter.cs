@@ -32,24 +32,36 @@ namespace Leap.PdfPrinting.Converters
             if (string.IsNullOrEmpty(targetFilename))
                 throw new ArgumentException("targetFilename cannot be null or blank", "targetFilename");
 
-		    // The session is never disposed here, so its COM object is released only by the
-		    // finalizer.
-		    var session = new LEAPRDOSession();
-		    var msg = session.GetMessageFromMsgFile(sourceFilename);
-            // User properties are removed before saving so they do not appear in the MHTML output.
-            msg.UserProperties.RemoveAll();
-            var tempFilename = Path.GetTempFileName() + ".mhtml";
-            msg.SaveAs(tempFilename, olMHTML);
-		    // The message is released before the parent conversion, which can take a long time.
-		    msg.Dispose();
-		    _parent.Convert(tempFilename, targetFilename);
+            // GetTempFileName creates an empty file, and the MHTML file is a second path; both are
+            // deleted, also when a call throws.
+            var emptyTempFilename = Path.GetTempFileName();
+            var tempFilename = emptyTempFilename + ".mhtml";
 		    try
 		    {
-		        File.Delete(tempFilename);
+		        // The message and the session are released before the parent conversion, which
+		        // can take a long time.
+		        using (var session = new LEAPRDOSession())
+		        using (var msg = session.GetMessageFromMsgFile(sourceFilename))
+		        {
+		            // User properties are removed before saving so they do not appear in the MHTML
+		            // output.
+		            using (var userProperties = msg.UserProperties)
+		                userProperties.RemoveAll();
+		            msg.SaveAs(tempFilename, olMHTML);
+		        }
+		        _parent.Convert(tempFilename, targetFilename);
 		    }
-		    catch
+		    finally
 		    {
-		        //ignored
+		        try
+		        {
+		            File.Delete(emptyTempFilename);
+		            File.Delete(tempFilename);
+		        }
+		        catch
+		        {
+		            //ignored
+		        }
 		    }
 		}
 

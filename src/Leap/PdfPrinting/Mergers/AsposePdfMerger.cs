@@ -61,9 +61,12 @@ namespace Leap.PdfPrinting.Mergers
                             docNames.Add(docName);
                             var name = CreateBookmarkName(docNames, docName);
                             AddBookmark(doc, name);
-                            // The bookmarked document is saved back into the same stream it was
-                            // read from.
-                            doc.Save(mem);
+                            // The bookmarked document is saved into a new stream, which takes the
+                            // place of the one it was read from.
+                            var bookmarked = new MemoryStream();
+                            inputStreamList[inputStreamList.Count - 1] = bookmarked;
+                            doc.Save(bookmarked);
+                            mem.Dispose();
                         }
                     }
                     // The streams are concatenated in the dictionary's enumeration order.

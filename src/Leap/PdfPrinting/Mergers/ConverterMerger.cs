@@ -37,16 +37,23 @@ namespace Leap.PdfPrinting.Mergers
             }
 
             // Path.GetTempFileName creates an empty file, and the ".pdf" name added here is a
-            // second path, so that empty file is never deleted.
-            string tempFilename = Path.GetTempFileName() + ".pdf";
+            // second path, so both are deleted, whether or not the conversion or the merge throws.
+            string emptyTempFilename = Path.GetTempFileName();
+            string tempFilename = emptyTempFilename + ".pdf";
 
-            // When the conversion or the merge throws, the temporary PDF is left on disk.
-            _converter.Convert(sourceFilename, tempFilename);
-            // The converted PDF goes back through the outer merger, which routes it by its .pdf
-            // extension.
-            var firstPageOfMerge = _merger.Merge(doc, tempFilename);
-            File.Delete(tempFilename);
-            return firstPageOfMerge;
+            try
+            {
+                _converter.Convert(sourceFilename, tempFilename);
+                // The converted PDF goes back through the outer merger, which routes it by its .pdf
+                // extension.
+                var firstPageOfMerge = _merger.Merge(doc, tempFilename);
+                return firstPageOfMerge;
+            }
+            finally
+            {
+                File.Delete(tempFilename);
+                File.Delete(emptyTempFilename);
+            }
         }
         #endregion
 

@@ -53,6 +53,7 @@ namespace Leap.PdfPrinting.Mergers
                     workingImage = new Bitmap(image);
                 }
                 PdfPage page = AddImagePage(doc, workingImage);
+                workingImage.Dispose();
 
                 if (firstPage == null)
                 {
@@ -78,9 +79,10 @@ namespace Leap.PdfPrinting.Mergers
             // Every image page is A4, while TIFF pages from PdfSharpTiffMerger are Letter.
             page.Size = PageSize.A4; //force A4 for this page
 
+            Image resizedImage = null;
             if (image.HorizontalResolution != image.VerticalResolution)
             {
-                image = FixResolution(image);
+                image = resizedImage = FixResolution(image);
             }
 
             using (var ms = new MemoryStream())
@@ -120,6 +122,10 @@ namespace Leap.PdfPrinting.Mergers
                         }
                     }
                 }                
+            }
+            if (resizedImage != null)
+            {
+                resizedImage.Dispose();
             }
             return page;
         }

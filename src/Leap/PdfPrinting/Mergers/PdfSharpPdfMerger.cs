@@ -53,14 +53,14 @@ namespace Leap.PdfPrinting.Mergers
         {
             var reader = new iTextSharp.text.pdf.PdfReader(filename);
             var memStream = new MemoryStream();
-            var stamper = new iTextSharp.text.pdf.PdfStamper(reader, memStream);
-
-            stamper.FormFlattening = true;
-            stamper.Writer.PdfVersion = iTextSharp.text.pdf.PdfWriter.VERSION_1_4;
-            // The stream must stay open after the stamper closes so PDFsharp can read it.
-            stamper.Writer.CloseStream = false;
             try
             {
+                var stamper = new iTextSharp.text.pdf.PdfStamper(reader, memStream);
+
+                stamper.FormFlattening = true;
+                stamper.Writer.PdfVersion = iTextSharp.text.pdf.PdfWriter.VERSION_1_4;
+                // The stream must stay open after the stamper closes so PDFsharp can read it.
+                stamper.Writer.CloseStream = false;
                 stamper.Close();
                 return PdfReader.Open(memStream, PdfDocumentOpenMode.Import);
             }
@@ -68,6 +68,10 @@ namespace Leap.PdfPrinting.Mergers
             {
                 // If the rewrite fails, the original file is opened directly.
                 return PdfReader.Open(filename, PdfDocumentOpenMode.Import);
+            }
+            finally
+            {
+                reader.Close();
             }
         
         }

@@ -43,40 +43,46 @@ namespace Leap.PdfPrinting.Mergers
             var stopWatch = new Stopwatch();
             stopWatch.Start();
 
-            for (int frame = 0; frame < framecount; frame++)
+            try
             {
-
-                inputImage.SelectActiveFrame(dimensions, frame);
-                var workingImage = GetWorkingImage(inputImage);
-
-                PdfPage page = workingDocument.AddPage();
-                // TIFF pages are Letter size, unlike the A4 used for other images.
-                page.Size = PageSize.Letter;
-
-                DrawImageOntoPage(workingImage, page);
-
-                // Every 10 frames, the working document is saved and reopened to limit memory use;
-                // frame 0 is skipped, so the first flush comes after 11 pages.
-                if (frame != 0 && frame % 10 == 0)
+                for (int frame = 0; frame < framecount; frame++)
                 {
-                    workingDocument.Save(tempfile);
-                    workingDocument = null;
-                    System.GC.Collect();
-                    // The document is reopened in Modify mode so pages can still be added.
-                    workingDocument = PdfReader.Open(tempfile, PdfDocumentOpenMode.Modify);
+
+                    inputImage.SelectActiveFrame(dimensions, frame);
+                    var workingImage = GetWorkingImage(inputImage);
+
+                    PdfPage page = workingDocument.AddPage();
+                    // TIFF pages are Letter size, unlike the A4 used for other images.
+                    page.Size = PageSize.Letter;
+
+                    DrawImageOntoPage(workingImage, page);
+                    workingImage.Dispose();
+
+                    // Every 10 frames, the working document is saved and reopened to limit memory use;
+                    // frame 0 is skipped, so the first flush comes after 11 pages.
+                    if (frame != 0 && frame % 10 == 0)
+                    {
+                        workingDocument.Save(tempfile);
+                        workingDocument = null;
+                        System.GC.Collect();
+                        // The document is reopened in Modify mode so pages can still be added.
+                        workingDocument = PdfReader.Open(tempfile, PdfDocumentOpenMode.Modify);
+                    }
                 }
+                workingDocument.Save(tempfile);
+
+                // Import mode is needed before the pages can be copied into doc.
+                workingDocument = PdfReader.Open(tempfile, PdfDocumentOpenMode.Import);
+                var firstPage = PrepareFinalDocument(doc, workingDocument, framecount);
+
+                stopWatch.Stop();
+                return firstPage;
             }
-            workingDocument.Save(tempfile);
-
-            // Import mode is needed before the pages can be copied into doc.
-            workingDocument = PdfReader.Open(tempfile, PdfDocumentOpenMode.Import);
-            var firstPage = PrepareFinalDocument(doc, workingDocument, framecount);
-
-            if (File.Exists(tempfile))
-                File.Delete(tempfile);
-
-            stopWatch.Stop();
-            return firstPage;
+            finally
+            {
+                if (File.Exists(tempfile))
+                    File.Delete(tempfile);
+            }
         }
 
         private Image GetWorkingImage(Image inputImage)
