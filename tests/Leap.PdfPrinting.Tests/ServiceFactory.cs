@@ -29,7 +29,7 @@ namespace Leap.PdfPrinting.Tests
 
             var msgConverter = Uninitialized<MsgConverter>();
             SetField(msgConverter, "_parent", converter);
-            SetField(converter, "_MsgConverter", msgConverter);
+            SetField(converter, "_msgConverter", msgConverter);
 
             var htmlConverter = Uninitialized<AsposeHtmlToPdfConverter>();
             SetField(htmlConverter, "_wordConverter", wordConverter);

@@ -34,7 +34,7 @@ namespace Leap.PdfPrinting
         {
             // The value read here is never stored; the registry read only happens as a side effect
             // of construction.
-            int numb = PdfService.GetTimeout();
+            PdfService.GetTimeout();
             // The converter and merger both receive this service, so calls made through them come
             // back through the argument checks and Dispose calls below.
             this._converter = new Leap.PdfPrinting.Converters.PdfConverter(this);
@@ -132,7 +132,7 @@ namespace Leap.PdfPrinting
                 foreach (KeyValuePair<string, string> pair in sourceFileDictionary)
                 {
                     string filename = pair.Key;
-                    string origename = pair.Value;
+                    string originalName = pair.Value;
 
                     // Check that the file is actually a PDF [don't trust the client at its word]
                     if (PdfReader.TestPdfFile(filename) != 0)
@@ -181,7 +181,7 @@ namespace Leap.PdfPrinting
                         firstPageOfPdf = _merger.Merge(doc, filename);
                         if (addBookmarks)
                         {
-                            string docName = Path.GetFileNameWithoutExtension(origename);
+                            string docName = Path.GetFileNameWithoutExtension(originalName);
                             doc.Outlines.Add(docName, firstPageOfPdf);
                         }
                     }
@@ -450,8 +450,7 @@ namespace Leap.PdfPrinting
             // read directly can still be counted.
             using (PdfDocument input = PdfSharpPdfMerger.OpenPdf(filename))
             {
-                int pageCount = input.PageCount;
-                return pageCount;
+                return input.PageCount;
             }
         }
 

@@ -30,7 +30,7 @@ namespace Leap.PdfPrinting.Converters
             {
                 // Used both as every page margin in points and, doubled, as the space taken off
                 // the page size when fitting images.
-                const int movePixels = 20;
+                const int margin = 20;
                 Document document;
                 string extension = Path.GetExtension(sourceFilename).ToLower();
 
@@ -54,10 +54,10 @@ namespace Leap.PdfPrinting.Converters
                     // check the pagesize    
                     PageSetup pageSetup = section.PageSetup;
                     if (PaperSize.A4 != pageSetup.PaperSize) pageSetup.PaperSize = PaperSize.A4;
-                    section.PageSetup.LeftMargin = movePixels;
-                    section.PageSetup.RightMargin = movePixels;
-                    section.PageSetup.TopMargin = movePixels;
-                    section.PageSetup.BottomMargin = movePixels;
+                    section.PageSetup.LeftMargin = margin;
+                    section.PageSetup.RightMargin = margin;
+                    section.PageSetup.TopMargin = margin;
+                    section.PageSetup.BottomMargin = margin;
                     section.PageSetup.HeaderDistance = 10;
                     section.PageSetup.FooterDistance = 10;
                 }
@@ -86,7 +86,7 @@ namespace Leap.PdfPrinting.Converters
                                 // The scale is taken from the width before it is overwritten, so
                                 // the height keeps the image's aspect ratio; turned, the width
                                 // runs down the page.
-                                shape.Width = document.Sections[0].PageSetup.PageHeight - (movePixels * 2);
+                                shape.Width = document.Sections[0].PageSetup.PageHeight - (margin * 2);
                                 shape.Height = (shape.Height * scalePdfImage);
                                 shape.Rotation = 90;
                             }
@@ -96,7 +96,7 @@ namespace Leap.PdfPrinting.Converters
                             if (document.Sections[0].PageSetup.PageWidth < shape.Width)
                             {
                                 var scalePdfImage = GetImageScale(document.Sections[0].PageSetup.PageWidth, shape.Width);
-                                shape.Width = document.Sections[0].PageSetup.PageWidth - (movePixels * 2);
+                                shape.Width = document.Sections[0].PageSetup.PageWidth - (margin * 2);
                                 shape.Height = (shape.Height * scalePdfImage);
                             }
                         }
@@ -147,8 +147,8 @@ namespace Leap.PdfPrinting.Converters
 
             foreach (Match match in preRegex.Matches(source))
             {
-                var strong = match.Value;
-                if (cStyleStyleRegex.Matches(strong).Count > 0 && cStyleContentRegex.Matches(strong).Count == 0)
+                var preContent = match.Value;
+                if (cStyleStyleRegex.Matches(preContent).Count > 0 && cStyleContentRegex.Matches(preContent).Count == 0)
                 {
                     //adding &nbsp
                     string pattern = cStyleStyleRegex.ToString();

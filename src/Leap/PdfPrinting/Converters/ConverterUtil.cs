@@ -14,7 +14,7 @@ namespace Leap.PdfPrinting.Converters
         {
             int defaultTimeout = 75000;
             int calculatedTimeOutMilliSeconds = 0;
-            int perMegaByteMiliSeconds = 5000;
+            int perMegaByteMilliSeconds = 5000;
 
             try
             {
@@ -28,7 +28,7 @@ namespace Leap.PdfPrinting.Converters
                     }
                 }
                 else
-                    calculatedTimeOutMilliSeconds = (int)(fileInfo.Length / 1024f / 1024f) * perMegaByteMiliSeconds;
+                    calculatedTimeOutMilliSeconds = (int)(fileInfo.Length / 1024f / 1024f) * perMegaByteMilliSeconds;
             }
             catch
             {

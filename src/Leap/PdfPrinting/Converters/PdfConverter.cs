@@ -11,7 +11,7 @@ namespace Leap.PdfPrinting.Converters
     {
         private readonly IPdfConverter _mergerConverter;
         private readonly IPdfConverter _htmlToPdfConverter;
-        private readonly IPdfConverter _MsgConverter;
+        private readonly IPdfConverter _msgConverter;
         /// <summary>
         /// Word and Excel converters are created here and released in Dispose. Both must be
         /// IDisposable or the casts there fail.
@@ -27,7 +27,7 @@ namespace Leap.PdfPrinting.Converters
             _mergerConverter = new MergerConverter(merger);
             // Passing this means converting the message's MHTML output comes back through this
             // class and picks the HTML converter by its extension.
-            _MsgConverter = new MsgConverter(this);
+            _msgConverter = new MsgConverter(this);
             _htmlToPdfConverter = new AsposeHtmlToPdfConverter(_wordConverter);
         }
 
@@ -94,7 +94,7 @@ namespace Leap.PdfPrinting.Converters
                     break;
                 case ".msg":         
                 case ".oft":
-                    _MsgConverter.Convert(sourceFilename, targetFilename);
+                    _msgConverter.Convert(sourceFilename, targetFilename);
                     break;
                 case ".pdf":
                     // A PDF is copied unchanged, overwriting the target.

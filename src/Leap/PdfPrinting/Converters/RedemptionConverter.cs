@@ -149,26 +149,26 @@ namespace Leap.PdfPrinting.Converters
         {
             var n = Count;
             object[] itemIndex = new object[] { 1 };
-            Type up = null;
+            Type itemType = null;
             while (n-- > 0)
             {
-                object i = _type.InvokeMember("Item",
+                object item = _type.InvokeMember("Item",
                     BindingFlags.InvokeMethod,
                     null,
                     _inner,
                     itemIndex);
                 // The item type is looked up once and reused for every item.
-                if (up == null) up = i.GetType();
+                if (itemType == null) itemType = item.GetType();
 
-                object name = up.InvokeMember("Name",
+                object name = itemType.InvokeMember("Name",
                     BindingFlags.GetProperty,
                     null,
-                    i,
+                    item,
                     null);
 
                 // The item is released before it is removed by name, so no COM reference to a
                 // removed item is held.
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(i);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(item);
 
                 _type.InvokeMember("Remove",
                     BindingFlags.InvokeMethod,

@@ -41,7 +41,7 @@ namespace Leap.PdfPrinting.Mergers
                     foreach (var pair in sourceFileDictionary)
                     {
                         string filename = pair.Key;
-                        string origename = pair.Value;
+                        string originalName = pair.Value;
                         // Each input is copied into its own stream so that bookmarks can be added
                         // without touching the source files.
                         var inputBytes = File.ReadAllBytes(filename);
@@ -55,7 +55,7 @@ namespace Leap.PdfPrinting.Mergers
                             // Document opens it with isManagedStream false, so this method
                             // disposes the streams itself in finally.
                             var doc = new Document(mem, false);
-                            var docName = Path.GetFileNameWithoutExtension(origename);
+                            var docName = Path.GetFileNameWithoutExtension(originalName);
                             // The name is added before CreateBookmarkName runs, so the first copy
                             // of a name keeps it and the second copy becomes name_002.
                             docNames.Add(docName);

@@ -46,8 +46,7 @@ namespace Leap.PdfPrinting.Mergers
                 _converter.Convert(sourceFilename, tempFilename);
                 // The converted PDF goes back through the outer merger, which routes it by its .pdf
                 // extension.
-                var firstPageOfMerge = _merger.Merge(doc, tempFilename);
-                return firstPageOfMerge;
+                return _merger.Merge(doc, tempFilename);
             }
             finally
             {

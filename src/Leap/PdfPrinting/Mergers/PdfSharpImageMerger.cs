@@ -105,8 +105,8 @@ namespace Leap.PdfPrinting.Mergers
                 {
                     using (var xImage = XImage.FromStream(ms))
                     {
-                        double xRatio = (double)page.Width / xImage.PointWidth ;
-                        double yRatio = (double)page.Height / xImage.PointHeight;
+                        double xRatio = page.Width / xImage.PointWidth;
+                        double yRatio = page.Height / xImage.PointHeight;
                         // The image is scaled by the smaller ratio so it fits the page without
                         // distortion; for example, ratios 0.5 and 0.8 scale both sides by 0.5,
                         // anchored at the top left.

@@ -24,14 +24,12 @@ namespace Leap.PdfPrinting.Mergers
             {
                 throw new ArgumentException("sourceFilename cannot be null or blank", "sourceFilename");
             }
-            PdfPage firtPdfPage = null;
             using (var inputImage = Image.FromFile(sourceFilename))
             {
                 var dimensions = new FrameDimension(inputImage.FrameDimensionsList[0]);
                 int framecount = inputImage.GetFrameCount(dimensions);
-                firtPdfPage = AddTiffPagesUsingFileSystem(doc, inputImage,dimensions,framecount);
+                return AddTiffPagesUsingFileSystem(doc, inputImage,dimensions,framecount);
             }
-            return firtPdfPage;
         }
         #endregion
         #region Utility functions        
@@ -117,8 +115,7 @@ namespace Leap.PdfPrinting.Mergers
 
         private static void DrawImageOntoPage(Image workingImage, PdfPage page)
         {
-            MemoryStream mem;
-            using (mem = new MemoryStream())
+            using (var mem = new MemoryStream())
             {
                 workingImage.Save(mem, workingImage.RawFormat.Guid == ImageFormat.MemoryBmp.Guid ? ImageFormat.Bmp : workingImage.RawFormat);
                 mem.Position = 0;
@@ -140,7 +137,6 @@ namespace Leap.PdfPrinting.Mergers
                     }
                 }
             }
-            mem = null;
         }
 
         private static PdfPage PrepareFinalDocument(PdfDocument doc, PdfDocument workingDocument, int framecount)
