@@ -32,7 +32,7 @@ namespace Microsoft.Office.Interop.Excel
         /// </summary>
         [DispId(0x10003), TypeLibFunc(0x441), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void _Dummy3();
-        [TypeLibFunc(0x40), DispId(0x25a), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x25a), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         object BringToFront();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x440), DispId(0xa31)]
         object _Copy();
@@ -51,9 +51,9 @@ namespace Microsoft.Office.Interop.Excel
         [DispId(600)]
         bool Enabled
         {
-            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(600), TypeLibFunc(0x40)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(600), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
-            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(600)][param: In]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(600)][param: In]
             set;
         }
 
@@ -91,10 +91,10 @@ namespace Microsoft.Office.Interop.Excel
         [DispId(0x254)]
         string OnAction
         {
-            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x254), TypeLibFunc(0x40)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x254), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             // The string crosses as a BSTR, allocated and freed by the interop marshaller.
-            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x254), TypeLibFunc(0x40)][param: In, MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x254), TypeLibFunc(TypeLibFuncFlags.FHidden)][param: In, MarshalAs(UnmanagedType.BStr)]
             set;
         }
 
@@ -128,7 +128,7 @@ namespace Microsoft.Office.Interop.Excel
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xeb)]
         object Select([MarshalAs(UnmanagedType.Struct), In, Optional] object Replace);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x25d), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x25d), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         object SendToBack();
         [DispId(0x7e)]
         double Top
@@ -180,24 +180,24 @@ namespace Microsoft.Office.Interop.Excel
         [DispId(0x26b)]
         bool RoundedCorners
         {
-            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x26b)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x26b)]
             get;
-            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x26b), TypeLibFunc(0x40)][param: In]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x26b), TypeLibFunc(TypeLibFuncFlags.FHidden)][param: In]
             set;
         }
 
         [DispId(0x80)]
-        Microsoft.Office.Interop.Excel.Border Border { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x80)] get; }
+        Microsoft.Office.Interop.Excel.Border Border { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x80)] get; }
 
         [DispId(0x81)]
-        Microsoft.Office.Interop.Excel.Interior Interior { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x81)] get; }
+        Microsoft.Office.Interop.Excel.Interior Interior { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x81)] get; }
 
         [DispId(0x67)]
         bool Shadow
         {
-            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x67)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x67)]
             get;
-            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x67), TypeLibFunc(0x40)][param: In]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x67), TypeLibFunc(TypeLibFuncFlags.FHidden)][param: In]
             set;
         }
 
@@ -217,7 +217,7 @@ namespace Microsoft.Office.Interop.Excel
         [DispId(0x76)]
         int Count { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x76)] get; }
 
-        [DispId(0x2e), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0x2e), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         GroupObject Group();
         /// <summary>
         /// Index is marshalled as a VARIANT, so either a numeric position or a name string can be
@@ -229,14 +229,14 @@ namespace Microsoft.Office.Interop.Excel
         /// DispId -4 is the standard COM enumerator id. The runtime maps it to IEnumerable-style
         /// iteration, so foreach over this collection depends on it and it must not change.
         /// </summary>
-        [DispId(-4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x400)]
+        [DispId(-4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         IEnumerator GetEnumerator();
         /// <summary>
         /// DispId 0 is the COM default member. The DefaultMember attribute on the interface names
         /// this method, so a late-bound indexed call on the collection lands here with the same
         /// VARIANT index as Item.
         /// </summary>
-        [DispId(0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x400)]
+        [DispId(0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         object _Default([In, MarshalAs(UnmanagedType.Struct)] object Index);
     }
 }

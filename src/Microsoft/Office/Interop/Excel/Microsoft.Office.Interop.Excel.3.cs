@@ -125,15 +125,15 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>
-        /// TypeLibFunc(64) marks this member as hidden in the type library; it is still callable
+        /// TypeLibFuncFlags.FHidden marks this member as hidden in the type library; it is still callable
         /// through the interface.
         /// </summary>
         [DispId(596)]
         string OnAction
         {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In, MarshalAs(UnmanagedType.BStr)]
             set;
         }
@@ -312,9 +312,9 @@ namespace Microsoft.Office.Interop.Excel
         [DispId(0)]
         int _Default
         {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1024)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1024)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             set;
         }

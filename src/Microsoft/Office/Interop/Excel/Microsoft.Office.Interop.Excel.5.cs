@@ -6,12 +6,12 @@ namespace Microsoft.Office.Interop.Excel
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// InterfaceType 2 is ComInterfaceType.InterfaceIsIDispatch, so every member here is reached by
+    /// InterfaceType is ComInterfaceType.InterfaceIsIDispatch, so every member here is reached by
     /// DispId through IDispatch.Invoke and not through a vtable. Member order in this declaration
     /// therefore does not matter, but each DispId must match the type library exactly or the call
     /// reaches the wrong member.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1050), Guid("00020867-0000-0000-C000-000000000046")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1050), Guid("00020867-0000-0000-C000-000000000046")]
     internal interface MenuItems
     {
         /// <summary>
@@ -36,7 +36,7 @@ namespace Microsoft.Office.Interop.Excel
         /// DispId -4 is DISPID_NEWENUM. The runtime wraps the returned IEnumVARIANT, so foreach
         /// works over the collection.
         /// </summary>
-        [TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
         IEnumerator GetEnumerator();
 
         [DispId(0x94)]
@@ -61,13 +61,13 @@ namespace Microsoft.Office.Interop.Excel
         /// matches nothing fails at the COM call and does not return null.
         /// </summary>
         [DispId(0), IndexerName("_Default")]
-        object this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)] get; }
+        object this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)] get; }
     }
 
-    [Guid("00020863-0000-0000-C000-000000000046"), TypeLibType((short) 0x1050), InterfaceType((short) 2), ComImport]
+    [Guid("00020863-0000-0000-C000-000000000046"), TypeLibType(0x1050), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     internal interface MenuBars
     {
-        [TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
         IEnumerator GetEnumerator();
         /// <summary>
         /// The Name parameter is optional. Leaving it out lets the host pick the name of the new
@@ -93,16 +93,16 @@ namespace Microsoft.Office.Interop.Excel
         /// holds only menu bars.
         /// </summary>
         [DispId(0), IndexerName("_Default")]
-        MenuBar this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)] get; }
+        MenuBar this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)] get; }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xaa), SpecialName]
         MenuBar get_Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
     }
 
-    [ComImport, Guid("00020865-0000-0000-C000-000000000046"), TypeLibType((short) 0x1050), InterfaceType((short) 2)]
+    [ComImport, Guid("00020865-0000-0000-C000-000000000046"), TypeLibType(0x1050), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     internal interface Menus
     {
-        [TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
         IEnumerator GetEnumerator();
 
         [DispId(0x94)]
@@ -125,13 +125,13 @@ namespace Microsoft.Office.Interop.Excel
         Menu Add([In, MarshalAs(UnmanagedType.BStr)] string Caption, [In, MarshalAs(UnmanagedType.Struct), Optional] object Before, [In, MarshalAs(UnmanagedType.Struct), Optional] object Restore);
 
         [DispId(0), IndexerName("_Default")]
-        Menu this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0), TypeLibFunc((short) 0x400)] get; }
+        Menu this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xaa), SpecialName]
         Menu get_Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
     }
 
-    [InterfaceType((short) 2), TypeLibType((short) 0x1050), ComImport, Guid("00020868-0000-0000-C000-000000000046")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1050), ComImport, Guid("00020868-0000-0000-C000-000000000046")]
     internal interface MenuItem
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Excel
     /// Excel type library or the runtime cannot bind calls to it, so neither should be edited by
     /// hand.
     /// </summary>
-    [ComImport, Guid("00020881-0001-0000-C000-000000000046"), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("00020881-0001-0000-C000-000000000046"), TypeLibType(0x1010)]
     internal interface IOptionButton
     {
         /// <summary>
@@ -38,10 +38,10 @@ namespace Microsoft.Office.Interop.Excel
         Border Border { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         /// <summary>
         /// DispId 0 makes this the default member, so late-bound code that reads the object itself
-        /// gets this value; TypeLibFunc 0x400 hides it from object browsers.
+        /// gets this value; TypeLibFuncFlags.FNonBrowsable hides it from object browsers.
         /// </summary>
         [DispId(0)]
-        int _Default { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)] [param: In] set; }
+        int _Default { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In] set; }
         [DispId(846)]
         object Accelerator { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
         [DispId(1122)]
@@ -87,11 +87,11 @@ namespace Microsoft.Office.Interop.Excel
         [DispId(110)]
         string Name { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         /// <summary>
-        /// TypeLibFunc 0x40 marks this member as restricted in the type library, so scripting hosts
+        /// TypeLibFuncFlags.FHidden marks this member as hidden in the type library, so scripting hosts
         /// may not expose it even though .NET code can call it.
         /// </summary>
         [DispId(596)]
-        string OnAction { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) ((ushort) 0x40))] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) ((ushort) 0x40))] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string OnAction { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         /// <summary>
         /// Placement is a VARIANT rather than an enum, so any value set here is checked by Excel,
         /// which can raise a COMException when it rejects it.

@@ -11,11 +11,11 @@ namespace Microsoft.Office.Interop.Excel
     #region ChartTitle interfaces
 
     /// <summary>
-    /// InterfaceType 2 marks this as a dispatch-only interface, so every call goes through
+    /// InterfaceIsIDispatch marks this as a dispatch-only interface, so every call goes through
     /// IDispatch by DispId. The DispIds, not the member order or names, must match what the
     /// spreadsheet program expects.
     /// </summary>
-    [ComImport, Guid("00020849-0000-0000-C000-000000000046"), InterfaceType((short)2), TypeLibType((short)4096)]
+    [ComImport, Guid("00020849-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     internal interface ChartTitle
     {
         [DispId(148)]
@@ -41,18 +41,18 @@ namespace Microsoft.Office.Interop.Excel
         object Select();
 
         [DispId(128)]
-        Border Border { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(128), TypeLibFunc((short)64)]
+        Border Border { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(128), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         get; }
 
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(117)]
         object Delete();
 
         [DispId(129)]
-        Interior Interior { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(129), TypeLibFunc((short)64)]
+        Interior Interior { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(129), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         get; }
 
         [DispId(1663)]
-        ChartFillFormat Fill { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(1663), TypeLibFunc((short)64)]
+        ChartFillFormat Fill { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(1663), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         get; }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace Microsoft.Office.Interop.Excel
         get; }
 
         [DispId(146)]
-        Font Font { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(146), TypeLibFunc((short)64)]
+        Font Font { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(146), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         get; }
 
         /// <summary>
@@ -127,8 +127,8 @@ namespace Microsoft.Office.Interop.Excel
         set; }
 
         [DispId(1525)]
-        object AutoScaleFont { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(1525), TypeLibFunc((short)64)]
-        get; [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(1525), TypeLibFunc((short)64)][param: In, MarshalAs(UnmanagedType.Struct)]
+        object AutoScaleFont { [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(1525), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        get; [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(1525), TypeLibFunc(TypeLibFuncFlags.FHidden)][param: In, MarshalAs(UnmanagedType.Struct)]
         set; }
 
         /// <summary>
@@ -160,7 +160,7 @@ namespace Microsoft.Office.Interop.Excel
     /// Same dispatch-only binding as ChartTitle: only the DispIds and GUID have to agree with the
     /// spreadsheet program's type library.
     /// </summary>
-    [ComImport, Guid("00024488-0000-0000-C000-000000000046"), TypeLibType((short)4096), InterfaceType((short)2)]
+    [ComImport, Guid("00024488-0000-0000-C000-000000000046"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     internal interface ChartView
     {
         [DispId(148)]
@@ -184,7 +184,7 @@ namespace Microsoft.Office.Interop.Excel
     /// Dispatch-only collection of chart sheets. Members are resolved by DispId, so entries can be
     /// removed here without shifting the others.
     /// </summary>
-    [ComImport, Guid("0002086D-0000-0000-C000-000000000046"), TypeLibType((short)4096), InterfaceType((short)2)]
+    [ComImport, Guid("0002086D-0000-0000-C000-000000000046"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     internal interface Charts
     {
         [DispId(148)]
@@ -225,14 +225,14 @@ namespace Microsoft.Office.Interop.Excel
         /// DispId -4 is the COM enumerator slot, so a foreach over Charts binds to this member;
         /// renumbering it would stop enumeration from working.
         /// </summary>
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc((short)1024)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         IEnumerator GetEnumerator();
 
         /// <summary>
         /// This is the hidden, older form of PrintOut that has no file-name argument. Both forms
         /// print the selected charts.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(905), TypeLibFunc((short)1088)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(905), TypeLibFunc(1088)]
         void _PrintOut([In, Optional, MarshalAs(UnmanagedType.Struct)] object From, [In, Optional, MarshalAs(UnmanagedType.Struct)] object To, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Copies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Preview, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ActivePrinter, [In, Optional, MarshalAs(UnmanagedType.Struct)] object PrintToFile, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Collate);
 
         /// <summary>
@@ -253,7 +253,7 @@ namespace Microsoft.Office.Interop.Excel
         /// This placeholder keeps a slot in the dispatch table. TypeLibFunc 1089 marks it hidden
         /// and restricted, so it is not meant to be called.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc((short)1089), DispId(65543)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(1089), DispId(65543)]
         void _Dummy7();
 
         /// <summary>
@@ -292,14 +292,14 @@ namespace Microsoft.Office.Interop.Excel
         /// collection without naming a property. It takes the same Index argument as the indexer
         /// above.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0), TypeLibFunc((short)1024), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), SpecialName]
         object get__Default([In, MarshalAs(UnmanagedType.Struct)] object Index);
 
         /// <summary>
         /// PrToFileName is only used when PrintToFile is true. The tool can then write its output
         /// to a named file instead of the printer without prompting for a name.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc((short)1088), DispId(1772)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(1088), DispId(1772)]
         void PrintOut([In, Optional, MarshalAs(UnmanagedType.Struct)] object From, [In, Optional, MarshalAs(UnmanagedType.Struct)] object To, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Copies, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Preview, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ActivePrinter, [In, Optional, MarshalAs(UnmanagedType.Struct)] object PrintToFile, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Collate, [In, Optional, MarshalAs(UnmanagedType.Struct)] object PrToFileName);
 
         /// <summary>

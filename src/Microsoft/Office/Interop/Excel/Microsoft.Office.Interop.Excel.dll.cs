@@ -2,15 +2,15 @@ namespace Microsoft.Office.Interop.Excel {
   using System;
   using System.Collections.Generic;
   /// <summary>
-  /// Dispatch-only interface (InterfaceType 2): every call is made through IDispatch by DispId, so
+  /// Dispatch-only interface (InterfaceIsIDispatch): every call is made through IDispatch by DispId, so
   /// member order does not matter but each DispId must match the application's type library. The
   /// Guid must match the registered interface, or casting a returned object to this type fails.
   /// </summary>
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Int16)(4096)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   [global::System.Runtime.InteropServices.GuidAttribute("0002086C-0000-0000-C000-000000000046")]
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Reflection.DefaultMemberAttribute("_Default")]
-  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((global::System.Int16)(2)))]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   internal interface SeriesCollection {
     
     /// <summary>
@@ -67,11 +67,11 @@ namespace Microsoft.Office.Interop.Excel {
     global::Microsoft.Office.Interop.Excel.Series Item([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
     
     /// <summary>
-    /// DispId -4 is DISPID_NEWENUM. It is what lets foreach walk the collection. TypeLibFunc 1024
+    /// DispId -4 is DISPID_NEWENUM. It is what lets foreach walk the collection. TypeLibFuncFlags.FNonBrowsable
     /// marks it non-browsable, not unusable.
     /// </summary>
     [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-    [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((global::System.Int16)(1024)))]
+    [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
     global::System.Collections.IEnumerator GetEnumerator();
     
@@ -104,7 +104,7 @@ namespace Microsoft.Office.Interop.Excel {
     /// index as Item and must stay at DispId 0.
     /// </summary>
     [global::System.Runtime.InteropServices.DispIdAttribute(0)]
-    [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((global::System.Int16)(1024)))]
+    [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
     global::Microsoft.Office.Interop.Excel.Series _Default([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
   }
@@ -113,10 +113,10 @@ namespace Microsoft.Office.Interop.Excel {
   /// Separate Guid from SeriesCollection. A series-lines object must be cast to this interface, not
   /// to a collection interface.
   /// </summary>
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Int16)(4096)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   [global::System.Runtime.InteropServices.GuidAttribute("000208C1-0000-0000-C000-000000000046")]
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((global::System.Int16)(2)))]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   internal interface SeriesLines {
     
     [global::System.Runtime.InteropServices.DispIdAttribute(148)]
@@ -187,8 +187,8 @@ namespace Microsoft.Office.Interop.Excel {
   /// </summary>
   [global::System.Runtime.InteropServices.GuidAttribute("000244A4-0000-0000-C000-000000000046")]
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((global::System.Int16)(2)))]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Int16)(4096)))]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   internal interface ServerViewableItems {
     
     [global::System.Runtime.InteropServices.DispIdAttribute(148)]
@@ -258,7 +258,7 @@ namespace Microsoft.Office.Interop.Excel {
     [global::System.Runtime.CompilerServices.IndexerNameAttribute("_Default")]
     object this[[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Index] {
       [global::System.Runtime.InteropServices.DispIdAttribute(0)]
-      [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((global::System.Int16)(1024)))]
+      [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
       [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
       get;
     }
@@ -268,7 +268,7 @@ namespace Microsoft.Office.Interop.Excel {
     /// objects.
     /// </summary>
     [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-    [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((global::System.Int16)(1024)))]
+    [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
     global::System.Collections.IEnumerator GetEnumerator();
   }
@@ -278,7 +278,7 @@ namespace Microsoft.Office.Interop.Excel {
   /// interface is treated as dual, so it is called through the vtable. The order of its members,
   /// after those inherited from _IMsoDispObj, must therefore match the Office type library.
   /// </summary>
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Int16)(4288)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
   [global::System.Runtime.InteropServices.GuidAttribute("000C031B-0000-0000-C000-000000000046")]
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   internal interface ShadowFormat : global::Microsoft.Office.Core._IMsoDispObj {

@@ -9,7 +9,7 @@ namespace Microsoft.Office.Interop.Excel
     /// member is reached by late-bound IDispatch calls, so each DispId must match the one the
     /// spreadsheet program exposes; the member order here does not drive the calls.
     /// </summary>
-    [Guid("00020889-0000-0000-C000-000000000046"), TypeLibType((short) 0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
+    [Guid("00020889-0000-0000-C000-000000000046"), TypeLibType(0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     internal interface GroupBox
     {
         /// <summary>
@@ -100,11 +100,11 @@ namespace Microsoft.Office.Interop.Excel
         object Parent { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(150)] get; }
 
         /// <summary>
-        /// TypeLibFunc(0x40) marks the accessors as hidden in the type library. They can still be
+        /// TypeLibFuncFlags.FHidden marks the accessors as hidden in the type library. They can still be
         /// called through the same DispId.
         /// </summary>
         [DispId(0x254)]
-        string OnAction { [param: MarshalAs(UnmanagedType.BStr)] [param: In] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x254), TypeLibFunc(0x40)] set; [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x254), TypeLibFunc(0x40)] get; }
+        string OnAction { [param: MarshalAs(UnmanagedType.BStr)] [param: In] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x254), TypeLibFunc(TypeLibFuncFlags.FHidden)] set; [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x254), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         /// <summary>
         /// Typed as object because the value travels as a VARIANT (UnmanagedType.Struct). Callers
