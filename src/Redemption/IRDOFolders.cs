@@ -9,7 +9,7 @@ namespace Redemption
     /// COM interop interface, so member order and DispIds must match the type library, or
     /// late-bound calls reach the wrong member.
     /// </summary>
-    [ComImport, Guid("E7707B13-1256-4BB0-A1AB-A59F1B6EEF9C"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("E7707B13-1256-4BB0-A1AB-A59F1B6EEF9C"), TypeLibType(0x1040)]
     internal interface IRDOFolders : IEnumerable
     {
         /// <summary>
@@ -39,7 +39,7 @@ namespace Redemption
         /// <summary>
         /// DispId -4 is the standard enumerator id, which lets foreach work over this collection.
         /// </summary>
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x100)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem)]
         IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
         RDOSearchFolder AddSearchFolder([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Type);

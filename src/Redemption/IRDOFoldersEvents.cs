@@ -5,10 +5,10 @@ namespace Redemption
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only source interface (InterfaceType 2), so the events arrive through IDispatch by
+    /// Dispatch-only source interface (InterfaceIsIDispatch), so the events arrive through IDispatch by
     /// DispId.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("45157DD1-CEF5-4EFC-99F8-7970934CC55D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("45157DD1-CEF5-4EFC-99F8-7970934CC55D")]
     internal interface IRDOFoldersEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

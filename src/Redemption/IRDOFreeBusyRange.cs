@@ -8,7 +8,7 @@ namespace Redemption
     /// <summary>
     /// Collection of free/busy slots, which can be read by index or enumerated.
     /// </summary>
-    [ComImport, Guid("2F2F7C8C-FE44-49DF-9B24-AD22A9937652"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("2F2F7C8C-FE44-49DF-9B24-AD22A9937652"), TypeLibType(0x1040)]
     internal interface IRDOFreeBusyRange : IEnumerable
     {
         /// <summary>

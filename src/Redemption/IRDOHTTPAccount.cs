@@ -7,7 +7,7 @@ namespace Redemption
     /// <summary>
     /// Members must keep their DispIds, so the reserved slots stay in place.
     /// </summary>
-    [ComImport, Guid("3A967384-6CAB-4A29-9F9F-E47C2626880A"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("3A967384-6CAB-4A29-9F9F-E47C2626880A"), TypeLibType(0x1040)]
     internal interface IRDOHTTPAccount : IRDOAccount
     {
         [DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
@@ -15,18 +15,18 @@ namespace Redemption
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
         void Save();
         /// <summary>
-        /// TypeLibFunc 0x40 marks a hidden member that only keeps the vtable layout and is not
+        /// TypeLibFuncFlags.FHidden marks a hidden member that only keeps the vtable layout and is not
         /// meant to be called.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x11)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x11)]
         void _ReservedMethod1();
-        [DispId(0x12), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x12), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void _ReservedMethod2();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod3();
-        [TypeLibFunc(0x40), DispId(20), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(20), MethodImpl(MethodImplOptions.InternalCall)]
         void _ReservedMethod4();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x15)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x15)]
         void _ReservedMethod5();
     }
 }

@@ -7,7 +7,7 @@ namespace Redemption
     /// <summary>
     /// Layout must match the type library, so the reserved members stay in order.
     /// </summary>
-    [ComImport, Guid("9059EE9C-E410-4F05-9DE8-3C955BC281D5"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("9059EE9C-E410-4F05-9DE8-3C955BC281D5"), TypeLibType(0x1040)]
     internal interface IRDOIMAPAccount : IRDOAccount
     {
         [DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
@@ -17,15 +17,15 @@ namespace Redemption
         /// <summary>
         /// Hidden reserved members only keep the vtable slots aligned.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x11)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x11)]
         void _ReservedMethod1();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x12)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x12)]
         void _ReservedMethod2();
-        [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod3();
-        [DispId(20), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(20), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void _ReservedMethod4();
-        [DispId(0x15), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x15), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void _ReservedMethod5();
     }
 }

@@ -9,7 +9,7 @@ namespace Redemption
     /// COM interface, so the declaration order is the vtable order, and the hidden placeholders
     /// must stay to keep the later slots aligned.
     /// </summary>
-    [ComImport, Guid("F8408EB8-6B65-4704-810C-29795E67C0DD"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("F8408EB8-6B65-4704-810C-29795E67C0DD"), TypeLibType(0x1040)]
     internal interface IRDOItems : IEnumerable
     {
         /// <summary>
@@ -36,9 +36,9 @@ namespace Redemption
         /// </summary>
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
         void Remove([In] int Index, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DeleteFlags);
-        [DispId(-4), TypeLibFunc(0x100), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem), MethodImpl(MethodImplOptions.InternalCall)]
         IEnumerator GetEnumerator();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x6002000d)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6002000d)]
         RDOMail _Restore([In, MarshalAs(UnmanagedType.Struct)] object Index);
         /// <summary>
         /// Find starts a search and FindNext continues it, so both depend on the state left by the
@@ -63,22 +63,22 @@ namespace Redemption
         /// </summary>
         [DispId(0x60020012), MethodImpl(MethodImplOptions.InternalCall)]
         void RemoveMultiple([In, MarshalAs(UnmanagedType.Struct)] object EntryIdsOrArrayOfMessages, [In, MarshalAs(UnmanagedType.Struct), Optional] object DeleteFlags);
-        [DispId(0x60020013), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020013), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         RDOMail _Restore2([In, MarshalAs(UnmanagedType.Struct)] object Index);
         /// <summary>
         /// Hidden placeholders only hold DispIds and vtable slots.
         /// </summary>
-        [DispId(0x60020014), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x60020014), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Placeholder1();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020015)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020015)]
         void Placeholder2();
-        [TypeLibFunc(0x40), DispId(0x60020016), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020016), MethodImpl(MethodImplOptions.InternalCall)]
         void Placeholder3();
-        [DispId(0x60020017), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020017), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void Placeholder4();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020018)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020018)]
         void Placeholder5();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020019)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020019)]
         void Placeholder6();
         /// <summary>
         /// CopyMultiple and MoveMultiple take the same mixed argument and a target folder.

@@ -7,7 +7,7 @@ namespace Redemption
     /// <summary>
     /// Dispatch-only event interface, so the handlers are matched by DispId.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000), Guid("0E5B5CD0-7C63-4E3F-B806-5372C68243CA")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("0E5B5CD0-7C63-4E3F-B806-5372C68243CA")]
     internal interface IRDOItemsEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -19,28 +19,28 @@ namespace Redemption
         [DispId(14)]
         void Save();
         /// <summary>
-        /// TypeLibFunc(64) marks the member as hidden; these placeholders only keep later slots
+        /// TypeLibFuncFlags.FHidden marks the member as hidden; these placeholders only keep later slots
         /// aligned and must not be removed or reordered.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(17)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod1();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(18)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod2();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(19)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod3();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(20)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod4();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(21)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod5();
     }
 }

@@ -33,7 +33,7 @@ namespace Redemption
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         new IEnumerator GetEnumerator();
     }
 }

@@ -24,23 +24,23 @@ namespace Redemption
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(17)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod1();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(18)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod2();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(19)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod3();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(20)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod4();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(21)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod5();
     }
 }

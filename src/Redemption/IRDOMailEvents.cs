@@ -4,12 +4,12 @@ using System.Runtime.InteropServices;
 namespace Redemption
 {
     /// <summary>
-    /// InterfaceType(2) makes this a dispatch-only source interface; events arrive by DispId, so
+    /// InterfaceIsIDispatch makes this a dispatch-only source interface; events arrive by DispId, so
     /// the numbers must match the type library.
     /// </summary>
     [ComImport]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("0D00E38E-315D-49D5-9331-80BC1559C0E7")]
     internal interface IRDOMailEvents
     {

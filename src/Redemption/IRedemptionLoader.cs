@@ -193,10 +193,10 @@ namespace Redemption
         RDOQuickStep Add([In][MarshalAs(UnmanagedType.BStr)] string Name);
 
         /// <summary>
-        /// TypeLibFunc 64 marks the enumerator as hidden in the type library; DispId -4 still makes
+        /// TypeLibFuncFlags.FHidden marks the enumerator as hidden in the type library; DispId -4 still makes
         /// it the one foreach uses.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         new System.Collections.IEnumerator GetEnumerator();
 
@@ -545,7 +545,7 @@ namespace Redemption
         /// This enumerator is declared with InternalCall and DispId -4, so enumeration is bound by
         /// the runtime rather than by a managed body.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
         new System.Collections.IEnumerator GetEnumerator();

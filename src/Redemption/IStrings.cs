@@ -41,11 +41,11 @@ namespace Redemption
 		string Item([In] int Index);
 
 		/// <summary>
-		/// TypeLibFunc 64 hides the enumerator from browsers, but foreach still uses it through
+		/// TypeLibFuncFlags.FHidden hides the enumerator from browsers, but foreach still uses it through
 		/// DispId -4.
 		/// </summary>
 		[DispId(-4)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		new IEnumerator GetEnumerator();
 

@@ -10,7 +10,7 @@ namespace Redemption
 	/// ComImport with ClassInterfaceType.None means the runtime creates the COM object by this
 	/// Guid; the extern members only forward to it.
 	/// </summary>
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("03C4C5F4-1893-444C-B8D8-002F0034DA92")]
 	[ComImport]

@@ -11,7 +11,7 @@ namespace Redemption
 	/// object.
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("A6931B16-90FA-4D69-A49F-3ABFA2C04060")]
 	[ComImport]
 	internal class MAPITableClass : _IMAPITable, MAPITable

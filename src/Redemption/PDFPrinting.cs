@@ -321,32 +321,32 @@ namespace Redemption
 
 		/// <summary>
 		/// The reserved members keep DispIds 17 to 21 occupied so the layout matches the type
-		/// library; TypeLibFunc(64) hides them from browsing, and removing them would shift later
+		/// library; TypeLibFuncFlags.FHidden hides them from browsing, and removing them would shift later
 		/// slots.
 		/// </summary>
 		[DispId(17)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void _ReservedMethod1();
 
 		[DispId(18)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void _ReservedMethod2();
 
 		[DispId(19)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void _ReservedMethod3();
 
 		[DispId(20)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void _ReservedMethod4();
 
 		[DispId(21)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void _ReservedMethod5();
 	}
 }

@@ -26,11 +26,11 @@ namespace Redemption
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Remove([In] int Index);
         /// <summary>
-        /// DispId -4 is the standard COM enumerator slot, which lets foreach walk the list; 0x40
+        /// DispId -4 is the standard COM enumerator slot, which lets foreach walk the list; FHidden
         /// hides the member in the type library.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern IEnumerator GetEnumerator();
     }

@@ -23,11 +23,11 @@ namespace Redemption
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Remove([In] int Index);
         /// <summary>
-        /// DispId -4 makes the list enumerable through foreach; 0x40 hides the member in the type
+        /// DispId -4 makes the list enumerable through foreach; FHidden hides the member in the type
         /// library.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern IEnumerator GetEnumerator();
         [DispId(11)]

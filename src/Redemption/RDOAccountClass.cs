@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The reserved members keep their DispIds and stay hidden by flag 0x40; removing them or
+    /// The reserved members keep their DispIds and stay hidden by FHidden; removing them or
     /// renumbering them shifts the binding to the COM class.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
@@ -21,24 +21,24 @@ namespace Redemption
         /// <summary>
         /// Declared only to fill DispId slots 17 to 21; they are hidden members.
         /// </summary>
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(17)]
         public virtual extern void _ReservedMethod1();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(18)]
         public virtual extern void _ReservedMethod2();
         [DispId(19)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void _ReservedMethod3();
         [DispId(20)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void _ReservedMethod4();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(21)]
         public virtual extern void _ReservedMethod5();
     }

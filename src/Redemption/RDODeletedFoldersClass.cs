@@ -70,10 +70,10 @@ namespace Redemption
 
         /// <summary>
         /// DispId -4 is the standard new-enum id, which lets foreach walk the collection.
-        /// TypeLibFunc 256 carries the type library's flag for it and should not be changed.
+        /// TypeLibFuncFlags.FDefaultCollelem carries the type library's flag for it and should not be changed.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(256)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FDefaultCollelem)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern global::System.Collections.IEnumerator GetEnumerator();
 

@@ -13,7 +13,7 @@ namespace Redemption
 	/// IDispatch by DispId; member order here must follow the type library's vtable order.
 	/// </summary>
 	[Guid("4E78349E-594E-4523-A91B-9995E8C89C23")]
-	[TypeLibType((System.Int16)4160)]
+	[TypeLibType(4160)]
 	[ComImport]
 	internal interface IRDODeletedFolders : IRDOFolders
 	{
@@ -46,10 +46,10 @@ namespace Redemption
 		[DispId(11)]
 		void Remove([In] Int32 Index);
 		/// <summary>
-		/// TypeLibFunc 256 marks the member as the default collection member; DispId -4 is
+		/// TypeLibFuncFlags.FDefaultCollelem marks the member as the default collection member; DispId -4 is
 		/// DISPID_NEWENUM, which lets foreach walk the collection through IEnumVARIANT.
 		/// </summary>
-		[TypeLibFunc((System.Int16)256)]
+		[TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem)]
 		[DispId(-4)]
 		new IEnumerator GetEnumerator();
 
@@ -68,7 +68,7 @@ namespace Redemption
 	/// RDOMail and keep the base DispIds.
 	/// </summary>
 	[Guid("E22045A6-092A-4CCC-860D-0C93CD6AB778")]
-	[TypeLibType((System.Int16)4160)]
+	[TypeLibType(4160)]
 	[ComImport]
 	internal interface IRDODeletedItems : IRDOItems
 	{
@@ -95,16 +95,16 @@ namespace Redemption
 		/// </summary>
 		[DispId(11)]
 		new void Remove([In] Int32 Index, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DeleteFlags);
-		[TypeLibFunc((System.Int16)256)]
+		[TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem)]
 		[DispId(-4)]
 		new IEnumerator GetEnumerator();
 
 		/// <summary>
-		/// TypeLibFunc 64 is FHidden: the member stays in the vtable but is hidden from browsers,
+		/// TypeLibFuncFlags.FHidden: the member stays in the vtable but is hidden from browsers,
 		/// so declaring it keeps later slots aligned.
 		/// </summary>
 		[DispId(1610743821)]
-		[TypeLibFunc((System.Int16)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		new RDOMail _Restore([In, MarshalAs(UnmanagedType.Struct)] object Index);
 
 		[DispId(1610743822)]
@@ -126,7 +126,7 @@ namespace Redemption
 		new void RemoveMultiple([In, MarshalAs(UnmanagedType.Struct)] object EntryIdsOrArrayOfMessages, [In, Optional, MarshalAs(UnmanagedType.Struct)] object DeleteFlags);
 
 		[DispId(1610743827)]
-		[TypeLibFunc((System.Int16)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		new RDOMail _Restore2([In, MarshalAs(UnmanagedType.Struct)] object Index);
 
 		/// <summary>
@@ -134,27 +134,27 @@ namespace Redemption
 		/// correct vtable offsets, so they stay in place even if unused.
 		/// </summary>
 		[DispId(1610743828)]
-		[TypeLibFunc((System.Int16)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		new void Placeholder1();
 
 		[DispId(1610743829)]
-		[TypeLibFunc((System.Int16)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		new void Placeholder2();
 
 		[DispId(1610743830)]
-		[TypeLibFunc((System.Int16)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		new void Placeholder3();
 
 		[DispId(1610743831)]
-		[TypeLibFunc((System.Int16)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		new void Placeholder4();
 
 		[DispId(1610743832)]
-		[TypeLibFunc((System.Int16)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		new void Placeholder5();
 
 		[DispId(1610743833)]
-		[TypeLibFunc((System.Int16)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		new void Placeholder6();
 
 		/// <summary>
@@ -176,7 +176,7 @@ namespace Redemption
 	}
 
 	[Guid("9995A36B-B5D7-4613-A6C7-3A245E74FFDF")]
-	[TypeLibType((System.Int16)4160)]
+	[TypeLibType(4160)]
 	[ComImport()]
 	internal interface IRDODistListItem : IRDOMail
 	{

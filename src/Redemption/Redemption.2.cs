@@ -12,7 +12,7 @@ namespace Redemption
     /// interface fails if it changes. TypeLibType 0x1040 combines the dual and dispatchable flags,
     /// so calls can go through the vtable or through IDispatch by DispId.
     /// </summary>
-    [Guid("9A7E50FF-C11A-4BDE-9E70-13B13056D26C"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("9A7E50FF-C11A-4BDE-9E70-13B13056D26C"), TypeLibType(0x1040), ComImport]
     internal interface IRDOSyncMessagesCollection : IEnumerable
     {
         /// <summary>
@@ -35,7 +35,7 @@ namespace Redemption
     /// DispId. Reordering, inserting or removing members shifts every later call to the wrong
     /// native method.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("19C7D2A9-DCF8-4459-A142-11AC87397917"), ComImport]
+    [TypeLibType(0x1040), Guid("19C7D2A9-DCF8-4459-A142-11AC87397917"), ComImport]
     internal interface IRDOTaskItem : IRDOMail
     {
         /// <summary>
@@ -132,7 +132,7 @@ namespace Redemption
     /// This interface is laid out the same way as the task interface above, so the same rule
     /// applies. Keep the member order identical to the library's vtable.
     /// </summary>
-    [Guid("202A5098-5551-4F67-934F-B1747040507C"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("202A5098-5551-4F67-934F-B1747040507C"), ComImport, TypeLibType(0x1040)]
     internal interface IRDOTaskRequestItem : IRDOMail
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
@@ -189,7 +189,7 @@ namespace Redemption
     /// DateTime values cross as COM DATE (OLE Automation) values, which carry no DateTimeKind. The
     /// caller must know whether a value is local or UTC before converting it.
     /// </summary>
-    [Guid("39C8B828-B3AD-42CF-AFAF-81C872FB21B3"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("39C8B828-B3AD-42CF-AFAF-81C872FB21B3"), TypeLibType(0x1040), ComImport]
     internal interface IRDOTimezone
     {
         [DispId(0x6002000A), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -206,7 +206,7 @@ namespace Redemption
         DateTime StandardDateForYear([MarshalAs(UnmanagedType.Struct), In] object YearOrDate);
     }
 
-    [Guid("B947D1ED-3F3C-4E70-AAE7-57C36AF61ED6"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("B947D1ED-3F3C-4E70-AAE7-57C36AF61ED6"), TypeLibType(0x1040), ComImport]
     internal interface IRDOTimezones : IEnumerable
     {
         /// <summary>
@@ -229,7 +229,7 @@ namespace Redemption
         new IEnumerator GetEnumerator();
     }
 
-    [Guid("FBBFC775-7140-411D-903A-EEFBBDA3EE0F"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("FBBFC775-7140-411D-903A-EEFBBDA3EE0F"), ComImport, TypeLibType(0x1040)]
     internal interface IRDOUserProperties : IEnumerable
     {
         /// <summary>
@@ -248,13 +248,13 @@ namespace Redemption
         /// TypeLibFunc 0x40 marks the enumerator as hidden in the type library. Enumeration still
         /// works through DispId -4.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4)]
         new IEnumerator GetEnumerator();
         [DispId(0x60020007), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool AddDefaultFormProperties();
     }
 
-    [Guid("51E98852-76F2-4288-B110-BE04F4261109"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("51E98852-76F2-4288-B110-BE04F4261109"), ComImport, TypeLibType(0x1040)]
     internal interface IRDOUserProperty
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6002000B)]
@@ -265,7 +265,7 @@ namespace Redemption
     /// This interface extends the plain-text editor interface. Only its own members are declared
     /// here, and their vtable order must match the library's.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("E206FB9D-3F15-4130-A977-3FCAD9CE1188")]
+    [ComImport, TypeLibType(0x1040), Guid("E206FB9D-3F15-4130-A977-3FCAD9CE1188")]
     internal interface IRTFEditor : IPlainTextEditor
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -290,7 +290,7 @@ namespace Redemption
     /// The "new" modifier hides members already declared on the collection interface so this
     /// interface gets its own slots with these DispIds. Dropping it changes the vtable layout.
     /// </summary>
-    [Guid("60E5F55E-236F-422D-A5F9-560F1778CCD4"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("60E5F55E-236F-422D-A5F9-560F1778CCD4"), ComImport, TypeLibType(0x1040)]
     internal interface IRestrictionAnd : _IRestrictionCollection
     {
         /// <summary>
@@ -311,7 +311,7 @@ namespace Redemption
         new _Restriction Item([In] int Index);
     }
 
-    [TypeLibType((short) 0x1040), ComImport, Guid("205C0C08-8FD8-49E4-BC1C-8DB84092A954")]
+    [TypeLibType(0x1040), ComImport, Guid("205C0C08-8FD8-49E4-BC1C-8DB84092A954")]
     internal interface IRestrictionComment : _IRestriction
     {
         /// <summary>

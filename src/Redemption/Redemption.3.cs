@@ -160,7 +160,7 @@ namespace Redemption
 		/// TypeLibFunc 64 carries over the function flags recorded in the type library for this
 		/// member.
 		/// </summary>
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(775)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void UpdateFreeBusy();

@@ -14,7 +14,7 @@ namespace Redemption
     /// </summary>
     [System.Runtime.InteropServices.ComImport, ClassInterface(ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("F0C98335-3EB1-4F76-84F6-1A077BE81A20")]
-    [System.Runtime.InteropServices.ComSourceInterfaces((string)"Redemption.IRDOMailEvents\0")]
+    [System.Runtime.InteropServices.ComSourceInterfaces("Redemption.IRDOMailEvents\0")]
     internal class RDOPostItemClass : IRDOPostItem, RDOPostItem, IRDOMailEvents_Event
     {
         /// <summary>
@@ -100,7 +100,7 @@ namespace Redemption
     /// same null-terminated form as the mail events above.
     /// </summary>
     [System.Runtime.InteropServices.ComImport, ClassInterface(ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.ComSourceInterfaces((string)"Redemption.IRDOStoreEvents\0")]
+    [System.Runtime.InteropServices.ComSourceInterfaces("Redemption.IRDOStoreEvents\0")]
     [System.Runtime.InteropServices.Guid("1610B46D-DE35-4F66-9CDA-B2C50D64F10E")]
     internal class RDOPstStoreClass : IRDOPstStore, RDOPstStore, IRDOStoreEvents_Event
     {

@@ -323,7 +323,7 @@ namespace Redemption
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Save();
 
-        [TypeLibFunc((short)0x0100)]
+        [TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem)]
         [DispId(-4)] // DISPID_NEWENUM
         [MethodImpl(MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();

@@ -8,7 +8,7 @@ namespace Redemption
     /// Member bodies are supplied by the runtime through COM; changing a DispId silently calls a
     /// different member.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("C5AA36A1-8BD1-47E0-90F8-47E7239C6EA1")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("C5AA36A1-8BD1-47E0-90F8-47E7239C6EA1")]
     internal class SafeJournalItemClass : ISafeJournalItem, SafeJournalItem
     {
         /// <summary>

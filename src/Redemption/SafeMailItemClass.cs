@@ -8,7 +8,7 @@ namespace Redemption
     /// Same member set and dispatch ids as the other safe item wrappers; keep them in step when
     /// editing.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("741BEEFD-AEC0-4AFF-84AF-4F61D15F5526")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("741BEEFD-AEC0-4AFF-84AF-4F61D15F5526")]
     internal class SafeMailItemClass : ISafeMailItem, SafeMailItem
     {
         /// <summary>

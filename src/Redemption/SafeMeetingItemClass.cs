@@ -8,7 +8,7 @@ namespace Redemption
     /// Meeting items share the item member layout, so dispatch ids are identical to the mail
     /// wrapper.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("FA2CBAFB-F7B1-4F41-9B7A-73329A6C1CB7")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("FA2CBAFB-F7B1-4F41-9B7A-73329A6C1CB7")]
     internal class SafeMeetingItemClass : ISafeMeetingItem, SafeMeetingItem
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12245933)]

@@ -8,7 +8,7 @@ namespace Redemption
     /// Post items reuse the common item layout; dispatch ids must match the library's post item
     /// interface.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("11E2BC0C-5D4F-4E0C-B438-501FFE05A382")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("11E2BC0C-5D4F-4E0C-B438-501FFE05A382")]
     internal class SafePostItemClass : ISafePostItem, SafePostItem
     {
         /// <summary>

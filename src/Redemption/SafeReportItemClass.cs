@@ -7,7 +7,7 @@ namespace Redemption
     /// <summary>
     /// Report items share the item member set and dispatch ids of the other wrappers.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("D46BA7B2-899F-4F60-85C7-4DF5713F6F18")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("D46BA7B2-899F-4F60-85C7-4DF5713F6F18")]
     internal class SafeReportItemClass : ISafeReportItem, SafeReportItem
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12245933)]

@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("7A41359E-0407-470F-B3F7-7C6A0F7C449A")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("7A41359E-0407-470F-B3F7-7C6A0F7C449A")]
     internal class SafeTaskItemClass : ISafeTaskItem, SafeTaskItem
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12245933)]

@@ -9,7 +9,7 @@ namespace Redemption
     /// String list wrapper; its dispatch ids follow the 0x6002xxxx numbering and must match the
     /// type library.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("9F6C4DE9-97FA-4E77-A75D-492BC3891C05"), TypeLibType(2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("9F6C4DE9-97FA-4E77-A75D-492BC3891C05"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     internal class StringsClass : IStrings, Strings, IEnumerable
     {
         /// <summary>
@@ -34,7 +34,7 @@ namespace Redemption
         /// Hidden enumerator slot at dispatch id -4 that makes foreach work; the 0x40 flag hides it
         /// from browsing.
         /// </summary>
-        [TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>
         /// Takes either a string or a number in one variant, so a numeric string and an index are

@@ -7,7 +7,7 @@ namespace Redemption
     /// <summary>
     /// Filter wrapper; build with SetKind, then Restrict or the Find calls.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("73897A34-F150-46F3-8600-F65EDA105ECF"), TypeLibType(2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("73897A34-F150-46F3-8600-F65EDA105ECF"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     internal class TableFilterClass : ITableFilter, TableFilter
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -7,7 +7,7 @@ namespace Redemption {
     /// can reach it through IDispatch or the vtable.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     [System.Runtime.InteropServices.Guid("5DB66C43-F720-49F7-8BE5-0CB4C537D713")]
     internal interface IRDOActions : System.Collections.IEnumerable {
         /// <summary>
@@ -36,7 +36,7 @@ namespace Redemption {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall /* = 4096 */)]
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc(64)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
     }
 
@@ -46,7 +46,7 @@ namespace Redemption {
     /// this exact order.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     [System.Runtime.InteropServices.Guid("3F5393D1-F833-4224-822E-68B3674F30C1")]
     internal interface IRDOAddressBook : _MAPIProp {
         /// <summary>
@@ -211,7 +211,7 @@ namespace Redemption {
     /// apply here as well.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     [System.Runtime.InteropServices.Guid("EBCB6987-CB48-4083-87DA-D5EDA11FA2C3")]
     internal interface IRDOAddressBookSearchPath {
         /// <summary>
@@ -261,7 +261,7 @@ namespace Redemption {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("31AEB3B1-8CB7-490F-A0DC-AB76F0C56483")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     internal interface IRDOAddressEntries : System.Collections.IEnumerable {
         /// <summary>
         /// GetFirst, GetLast, GetNext and GetPrevious share a cursor held by the native collection.
@@ -298,7 +298,7 @@ namespace Redemption {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall /* = 4096 */)]
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc(64)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
     }
 
@@ -308,7 +308,7 @@ namespace Redemption {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("4819D689-AFDF-4A6D-8CD5-6B0D484FE9D1")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     internal interface IRDOAddressEntry : _MAPIProp {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall /* = 4096 */)]
         [System.Runtime.InteropServices.DispId(2)]
@@ -380,7 +380,7 @@ namespace Redemption {
         /// and cannot be dropped from the declaration.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall /* = 4096 */)]
-        [System.Runtime.InteropServices.TypeLibFunc(64)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispId(775)]
         void UpdateFreeBusy();
         
@@ -410,7 +410,7 @@ namespace Redemption {
     /// come first.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     [System.Runtime.InteropServices.Guid("EB3836E5-3937-4E85-9FF9-93F7E659052C")]
     internal interface IRDOAddressList : _MAPIProp {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall /* = 4096 */)]
@@ -476,7 +476,7 @@ namespace Redemption {
     /// used by the other collections. It is still reached through DISPID_NEWENUM.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     [System.Runtime.InteropServices.Guid("C8E7C686-F6C5-4023-82F6-F53C9EFAC528")]
     internal interface IRDOAddressLists : System.Collections.IEnumerable {
         /// <summary>
@@ -509,7 +509,7 @@ namespace Redemption {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall /* = 4096 */)]
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc(256)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FDefaultCollelem)]
         new System.Collections.IEnumerator GetEnumerator();
     }
 }
