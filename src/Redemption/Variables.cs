@@ -149,10 +149,7 @@ namespace Redemption
 		olTaskNotDelegated,
 		olTaskDelegationUnknown,
 		olTaskDelegationAccepted,
-		/// <summary>
-		/// The member name is spelled as shown; its value is 3.
-		/// </summary>
-		lTaskDelegationDeclined
+		olTaskDelegationDeclined
 	}
 
 	internal enum rdoTaskOwnership
